@@ -7,6 +7,11 @@ namespace Telerik.WinControls.UI
 {
     public class RadLabel : Label, ISupportInitialize
     {
+        public RadLabel()
+        {
+            AutoSize = true;
+        }
+
         public ContentAlignment TextAlignment
         {
             get { return TextAlign; }
